@@ -9,7 +9,6 @@ using Android.Widget;
 using Android.OS;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
-using Android.Gms.Common.Apis;
 using Android.Graphics;
 using System.Globalization;
 

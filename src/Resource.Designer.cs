@@ -6,7 +6,26 @@ namespace Talnovel {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		
+		public partial class Array {
+			
+			// aapt resource value: 0x7f060000
+			public const int Products = 2131099648;
+			
+			// aapt resource value: 0x7f060001
+			public const int ProductsDescr = 2131099649;
+			
+			static Array() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Array() {
+			}
+		}
+		
 		public partial class Color {
+			
+			// aapt resource value: 0x7f0c0000
+			public const int select_color = 2131492864;
 			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -736,6 +755,33 @@ namespace Talnovel {
 			// aapt resource value: 0x7f0200a4
 			public const int zenimixer = 2130837668;
 			
+			// aapt resource value: 0x7f0200a6
+			public const int icon = 2130837670;
+			
+			// aapt resource value: 0x7f0200a7
+			public const int LogoImgPng = 2130837671;
+			
+			// aapt resource value: 0x7f0200a8
+			public const int MapPin = 2130837672;
+			
+			// aapt resource value: 0x7f0200a9
+			public const int mixerBackground = 2130837673;
+			
+			// aapt resource value: 0x7f0200aa
+			public const int mixer_empty = 2130837674;
+			
+			// aapt resource value: 0x7f0200ab
+			public const int mixer_help = 2130837675;
+			
+			// aapt resource value: 0x7f0200ac
+			public const int P1_ast_02b = 2130837676;
+			
+			// aapt resource value: 0x7f0200ad
+			public const int Placeholder = 2130837677;
+			
+			// aapt resource value: 0x7f0200ae
+			public const int RUmixer_help = 2130837678;
+			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1292,6 +1338,72 @@ namespace Talnovel {
 			// aapt resource value: 0x7f090013
 			public const int wrap_content = 2131296275;
 			
+			// aapt resource value: 0x7f0900b6
+			public const int actTitle = 2131296438;
+			
+			// aapt resource value: 0x7f0900b7
+			public const int btNewColorCancel = 2131296439;
+			
+			// aapt resource value: 0x7f0900b8
+			public const int btNewColorSave = 2131296440;
+			
+			// aapt resource value: 0x7f0900b9
+			public const int btn_map = 2131296441;
+			
+			// aapt resource value: 0x7f0900ba
+			public const int btn_menu = 2131296442;
+			
+			// aapt resource value: 0x7f0900bb
+			public const int btn_mixer = 2131296443;
+			
+			// aapt resource value: 0x7f0900bc
+			public const int btn_products = 2131296444;
+			
+			// aapt resource value: 0x7f0900bd
+			public const int ibAdd = 2131296445;
+			
+			// aapt resource value: 0x7f0900be
+			public const int ibGood = 2131296446;
+			
+			// aapt resource value: 0x7f0900bf
+			public const int ibHelp = 2131296447;
+			
+			// aapt resource value: 0x7f0900c0
+			public const int ibListColors = 2131296448;
+			
+			// aapt resource value: 0x7f0900c1
+			public const int ibListNewColors = 2131296449;
+			
+			// aapt resource value: 0x7f0900c2
+			public const int imLayout1 = 2131296450;
+			
+			// aapt resource value: 0x7f0900c3
+			public const int ivProductDes = 2131296451;
+			
+			// aapt resource value: 0x7f0900c4
+			public const int main_admin = 2131296452;
+			
+			// aapt resource value: 0x7f0900c5
+			public const int product_item_image = 2131296453;
+			
+			// aapt resource value: 0x7f0900c6
+			public const int svProduct = 2131296454;
+			
+			// aapt resource value: 0x7f0900c7
+			public const int tvAllColors = 2131296455;
+			
+			// aapt resource value: 0x7f0900c8
+			public const int tvCustom = 2131296456;
+			
+			// aapt resource value: 0x7f0900c9
+			public const int tvMenuVal = 2131296457;
+			
+			// aapt resource value: 0x7f0900ca
+			public const int tvNewColor = 2131296458;
+			
+			// aapt resource value: 0x7f0900cb
+			public const int tvPinClose = 2131296459;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1477,6 +1589,33 @@ namespace Talnovel {
 			// aapt resource value: 0x7f030030
 			public const int viewProducts = 2130903088;
 			
+			// aapt resource value: 0x7f030031
+			public const int ListColorItem = 2130903089;
+			
+			// aapt resource value: 0x7f030032
+			public const int ListColors = 2130903090;
+			
+			// aapt resource value: 0x7f030033
+			public const int main = 2130903091;
+			
+			// aapt resource value: 0x7f030034
+			public const int main_bar = 2130903092;
+			
+			// aapt resource value: 0x7f030035
+			public const int Map = 2130903093;
+			
+			// aapt resource value: 0x7f030036
+			public const int Mixer = 2130903094;
+			
+			// aapt resource value: 0x7f030037
+			public const int Product = 2130903095;
+			
+			// aapt resource value: 0x7f030038
+			public const int product_item = 2130903096;
+			
+			// aapt resource value: 0x7f030039
+			public const int Products = 2130903097;
+			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1508,6 +1647,22 @@ namespace Talnovel {
 			}
 
 			private Raw() {
+			}
+		}
+		
+		public partial class Style {
+			
+			// aapt resource value: 0x7f080000
+			public const int ActionBarTextStyle = 2131230720;
+			
+			// aapt resource value: 0x7f080001
+			public const int Theme_Splash = 2131230721;
+			
+			static Style() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style() {
 			}
 		}
 		
@@ -1785,6 +1940,57 @@ namespace Talnovel {
 			
 			// aapt resource value: 0x7f070000
 			public const int wallet_buy_button_place_holder = 2131165184;
+			
+			// aapt resource value: 0x7f07005b
+			public const int AllColors = 2131165275;
+			
+			// aapt resource value: 0x7f07005c
+			public const int AllColorsLabel = 2131165276;
+			
+			// aapt resource value: 0x7f07005d
+			public const int cancelTitle = 2131165277;
+			
+			// aapt resource value: 0x7f07005e
+			public const int CustomColors = 2131165278;
+			
+			// aapt resource value: 0x7f07005f
+			public const int CustomColorsLabel = 2131165279;
+			
+			// aapt resource value: 0x7f070060
+			public const int Lat = 2131165280;
+			
+			// aapt resource value: 0x7f070061
+			public const int Logo = 2131165281;
+			
+			// aapt resource value: 0x7f070062
+			public const int Long = 2131165282;
+			
+			// aapt resource value: 0x7f070063
+			public const int MainImageUrl = 2131165283;
+			
+			// aapt resource value: 0x7f070064
+			public const int Map = 2131165284;
+			
+			// aapt resource value: 0x7f070065
+			public const int newColor = 2131165285;
+			
+			// aapt resource value: 0x7f070066
+			public const int NoFiveNine = 2131165286;
+			
+			// aapt resource value: 0x7f070067
+			public const int NoMixColor = 2131165287;
+			
+			// aapt resource value: 0x7f070068
+			public const int okTitle = 2131165288;
+			
+			// aapt resource value: 0x7f070069
+			public const int Producs = 2131165289;
+			
+			// aapt resource value: 0x7f07006a
+			public const int Product = 2131165290;
+			
+			// aapt resource value: 0x7f07006b
+			public const int TitleMixer = 2131165291;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

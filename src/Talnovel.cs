@@ -11,9 +11,7 @@ using Java.IO;
 using Java.Util;
 using Android.Content.Res;
 using Android.Net;
-using Android.Media;
 using Android.Support.V4.App;
-using Camera = Android.Hardware.Camera;
 
 namespace Talnovel
 {

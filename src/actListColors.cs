@@ -6,11 +6,8 @@ using Android.Views;
 using Android.Widget;
 using Android.Content;
 using Android.Graphics;
-using Android.Content.PM;
 using FortySevenDeg.SwipeListView;
 using Android.Util;
-using Android.Text;
-using Android.Text.Method;
 
 namespace Talnovel
 {

@@ -8,9 +8,7 @@ using Android.Views;
 using Android.Widget;
 using Android.Content;
 using Android.Graphics;
-using Android.Views.Animations;
 using Android.Content.Res;
-using Android.Text;
 using Android.Runtime;
 
 namespace Talnovel

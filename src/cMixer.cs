@@ -316,5 +316,29 @@ namespace Talnovel
 
             return imageBitmap;
         }
+        /// <summary>
+        /// Downloads each product image and its description image, named at the same index of the
+        /// Products and ProductsDescr string-arrays. A pair is kept only when both decoded, so the
+        /// two lists keep the same index.
+        /// </summary>
+        public async static Task<bool> LoadProducts(Context act)
+        {
+            string[] products = act.Resources.GetStringArray(Resource.Array.Products);
+            string[] descriptions = act.Resources.GetStringArray(Resource.Array.ProductsDescr);
+
+            Products.Clear();
+            ProductsDescr.Clear();
+            for (int i = 0; i < products.Length; i++)
+            {
+                Bitmap product = await LoadBtm(products[i]);
+                Bitmap description = await LoadBtm(descriptions[i]);
+                if ((product != null) && (description != null))
+                {
+                    Products.Add(product);
+                    ProductsDescr.Add(description);
+                }
+            }
+            return true;
+        }
     }
 }
