@@ -1,0 +1,24 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+
+namespace Talnovel.Tests
+{
+	/// <summary>The shop site stand-in, started once in this process on 127.0.0.1 and set as the
+	/// proxy of every HttpClient, as run.sh does with http_proxy.</summary>
+	static class ShopSite
+	{
+		static readonly Lazy<string> root = new Lazy<string>(() =>
+		{
+			var site = ShopServer.Build(new[] { "--urls", "http://127.0.0.1:0", "--Logging:LogLevel:Default=Warning" });
+			site.StartAsync().Wait();
+			HttpClient.DefaultProxy = new WebProxy(site.Urls.First());
+			return Path.Combine(AppContext.BaseDirectory, "wwwroot");
+		});
+
+		/// <summary>Starts the site; its wwwroot folder.</summary>
+		public static string Root => root.Value;
+	}
+}
