@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Xml;
@@ -8,7 +7,7 @@ namespace Talnovel.Tests
 {
 	public class MapTests : DeviceTest
 	{
-		readonly string site = ShopSite.Root;
+		public MapTests() => ShopSite.Start();
 
 		[Fact]
 		public void ShopsArePinsWithAnInfoPanel()
@@ -34,16 +33,9 @@ namespace Talnovel.Tests
 		public void ASecondOpeningKeepsTheShopsWithoutDownloading()
 		{
 			string pins = Run("launch", "tap btn_map", "screen");
-			string file = Path.Combine(site, "app", "map.xml");
-			File.Move(file, file + ".gone");
-			try
-			{
-				Assert.Equal(pins, Run("back", "tap btn_map", "screen"));
-			}
-			finally
-			{
-				File.Move(file + ".gone", file);
-			}
+			string again = null;
+			ShopSite.Without("app/map.xml", () => again = Run("back", "tap btn_map", "screen"));
+			Assert.Equal(pins, again);
 		}
 
 		[Fact]

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using Android;
 using Xunit;
@@ -7,7 +6,7 @@ namespace Talnovel.Tests
 {
 	public class ProductTests : DeviceTest
 	{
-		readonly string site = ShopSite.Root;
+		public ProductTests() => ShopSite.Start();
 
 		[Fact]
 		public void AnOnlineStartShowsTheDownloadedLogoAndLoadsTheProducts()
@@ -40,16 +39,7 @@ namespace Talnovel.Tests
 		[Fact]
 		public void AProductTheSiteLacksIsLeftOut()
 		{
-			string image = Path.Combine(site, "app", "products", "p2.png");
-			File.Move(image, image + ".gone");
-			try
-			{
-				Run("launch");
-			}
-			finally
-			{
-				File.Move(image + ".gone", image);
-			}
+			ShopSite.Without("app/products/p2.png", () => Run("launch"));
 
 			Assert.Equal(new[] { 400, 300 }, cMixer.Products.Select(b => b.Width));
 			Assert.Equal(new[] { 540, 360 }, cMixer.ProductsDescr.Select(b => b.Width));

@@ -18,7 +18,15 @@ namespace Talnovel.Tests
 			return Path.Combine(AppContext.BaseDirectory, "wwwroot");
 		});
 
-		/// <summary>Starts the site; its wwwroot folder.</summary>
-		public static string Root => root.Value;
+		public static void Start() => _ = root.Value;
+
+		/// <summary>Runs the action while the site lacks the file (a path under wwwroot).</summary>
+		public static void Without(string file, Action action)
+		{
+			string path = Path.Combine(root.Value, file);
+			File.Move(path, path + ".gone");
+			try { action(); }
+			finally { File.Move(path + ".gone", path); }
+		}
 	}
 }
