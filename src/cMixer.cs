@@ -319,7 +319,7 @@ namespace Talnovel
         /// <summary>
         /// Downloads each product image and its description image, named at the same index of the
         /// Products and ProductsDescr string-arrays. A pair is kept only when both decoded, so the
-        /// two lists keep the same index.
+        /// two lists keep the same index. Each start fills the lists anew.
         /// </summary>
         public async static Task<bool> LoadProducts(Context act)
         {
