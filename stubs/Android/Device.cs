@@ -56,8 +56,9 @@ namespace Android
 				foreach (var field in kind.GetFields(BindingFlags.Public | BindingFlags.Static))
 				{
 					string key = kind.Name.ToLowerInvariant() + "/" + field.Name;
-					names[(int)field.GetValue(null)] = key;
-					ids[key] = (int)field.GetValue(null);
+					int id = (int)field.GetValue(null);
+					names[id] = key;
+					ids[key] = id;
 				}
 			values = Directory.GetFiles(Path.Combine(AppDir, "Resources", "values"), "*.xml")
 				.SelectMany(f => XDocument.Load(f).Root.Elements())
@@ -221,11 +222,14 @@ namespace Android
 		internal static int Ref(string reference) =>
 			ids.TryGetValue(reference.TrimStart('@', '+'), out int id) ? id : throw new Content.Res.Resources.NotFoundException(reference);
 
+		/// <summary>"KIND/NAME" of an id of the app's Resource class.</summary>
+		static string Key(int id) =>
+			names.TryGetValue(id, out string key) ? key : throw new Content.Res.Resources.NotFoundException("0x" + id.ToString("x"));
+
 		internal static XElement Value(int id) =>
-			names.TryGetValue(id, out string key) && values.TryGetValue(key, out var e) ? e : throw new Content.Res.Resources.NotFoundException("0x" + id.ToString("x"));
+			values.TryGetValue(Key(id), out var e) ? e : throw new Content.Res.Resources.NotFoundException(Key(id));
 
 		/// <summary>Resources/KIND/NAME.EXT of a layout or drawable id.</summary>
-		internal static string ResourceFile(int id, string extension) =>
-			names.TryGetValue(id, out string key) ? Path.Combine(AppDir, "Resources", key + extension) : throw new Content.Res.Resources.NotFoundException("0x" + id.ToString("x"));
+		internal static string ResourceFile(int id, string extension) => Path.Combine(AppDir, "Resources", Key(id) + extension);
 	}
 }
