@@ -81,9 +81,9 @@ namespace Talnovel
 			markerOpt1.SetPosition(
 				new LatLng(
 					Convert.ToDouble(
-						Resources.GetString(Resource.String.Lat).Replace(",", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator)),
+						Resources.GetString(Resource.String.Lat).Replace(",", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator)),
 					Convert.ToDouble(
-						Resources.GetString(Resource.String.Long).Replace(",", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator))));
+						Resources.GetString(Resource.String.Long).Replace(",", System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator))));
 			markerOpt1.SetTitle("Moskow");
 			// Zoom 10 gives a city-wide view before the shops are loaded.
 			map.AnimateCamera(
@@ -91,7 +91,17 @@ namespace Talnovel
 					new LatLng(markerOpt1.Position.Latitude, markerOpt1.Position.Longitude), 10));
 
 			// Запускаем парсинг, который подгружает нужную карту
-			bool result = await MapShops.XmlParse ();
+			bool result;
+			try
+			{
+				result = await MapShops.XmlParse ();
+			}
+			catch (Exception)
+			{
+				// An unreachable site or a bad map file leaves the map without pins; XmlParse
+				// tries again at the next opening.
+				result = false;
+			}
 
 			// Добавляем магазинчики
 			foreach (baseObj shop in MapShops.Shops) {
@@ -160,6 +170,14 @@ namespace Talnovel
 		protected override void OnResume()
 		{
 			base.OnResume();
+		}
+
+		protected override void OnDestroy()
+		{
+			// A fix still pending when the map closes no longer reaches this activity.
+			if (locationMgr != null)
+				locationMgr.RemoveUpdates(this);
+			base.OnDestroy();
 		}
 
 		void EventHandler(object sender, EventArgs e)

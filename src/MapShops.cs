@@ -51,9 +51,9 @@ public static async Task<bool> XmlParse()
 	// Если все ранее загружено
 	if (GetLoaded())
 		return true;
-	HttpClient client = new HttpClient();
-	HttpResponseMessage response = await client.GetAsync("http://paint-shop.example/app/map.xml");
-	Stream stream = await response.Content.ReadAsStreamAsync();
+	using HttpClient client = new HttpClient();
+	using HttpResponseMessage response = await client.GetAsync("http://paint-shop.example/app/map.xml");
+	using Stream stream = await response.Content.ReadAsStreamAsync();
 	// A null stream returns false and the flag stays unset, so the next call tries again.
 	if (stream == null)
 		return false;
@@ -63,6 +63,10 @@ public static async Task<bool> XmlParse()
 	// With the resolver set to null, DTDs and external entities in the document are not fetched.
 	doc.XmlResolver = null;
 	doc.Load(stream);
+
+	// A call that finished while this one was downloading has filled Shops already.
+	if (GetLoaded())
+		return true;
 
 	// Обходим от родительских узлов
 	foreach (XmlNode node in doc.ChildNodes)
@@ -124,11 +128,15 @@ private static void SearchNodes(XmlNode node)
 				}
 				catch
 				{
+					// A coordinate that does not parse leaves the shop out, not pinned at 0,0.
+					tmp = null;
+					break;
 				}
 			}
 
 			// Вывод в список
-			Shops.Add(tmp);
+			if (tmp != null)
+				Shops.Add(tmp);
 		}
 	}
 

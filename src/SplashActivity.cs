@@ -30,9 +30,14 @@ namespace Talnovel
 			//Если есть подключение, загружаем одну картинку а потом остальные
 			if (MapShops.isConnected(this))
 			{
-				Bitmap tmp = await cMixer.LoadBtm (Resources.GetString(Resource.String.Logo));
-				if(tmp != null) cMixer.LogoImg = tmp;
-				bool load = await cMixer.LoadProducts (this);
+				// When the site can't be reached, the bundled logo stays and the products stop loading.
+				try
+				{
+					Bitmap tmp = await cMixer.LoadBtm (Resources.GetString(Resource.String.Logo));
+					if(tmp != null) cMixer.LogoImg = tmp;
+					bool load = await cMixer.LoadProducts (this);
+				}
+				catch (Exception) { }
 			}
 		}
 	}

@@ -29,9 +29,8 @@ namespace Talnovel
 		public string GetInfo()
 		{
 			string info = url;
-			// Unset fields are null, not empty, so they pass these checks.
-			if (tel != string.Empty) info += "\n" + tel;
-			if (des != string.Empty) info += "\n" + des;
+			if (!string.IsNullOrEmpty(tel)) info += "\n" + tel;
+			if (!string.IsNullOrEmpty(des)) info += "\n" + des;
 			return info;
 		}
 	}

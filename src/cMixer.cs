@@ -115,8 +115,8 @@ namespace Talnovel
         }
         /// <summary>
         /// If palette.xml is not present yet, the reference palette is copied from the c.xml asset
-        /// and that same text is parsed. Any failure during the copy is swallowed, and content
-        /// stays empty.
+        /// and that same text is parsed. A failure to write the copy is swallowed, and the text
+        /// read from the asset is still parsed.
         /// </summary>
         public static void LoadColors()
         {
@@ -124,7 +124,7 @@ namespace Talnovel
 
             nmColors = new List<NamedColor>();
             // A missing fileDir also leads to the copy branch, but the StreamWriter then fails
-            // inside the try, so nothing is written.
+            // inside the try, so nothing is written and the asset's text is parsed as read.
             if (!Directory.Exists(fileDir) || !File.Exists(Path.Combine(fileDir, "palette.xml")))
             {
                 AssetManager assets = context.Resources.Assets;
@@ -132,18 +132,17 @@ namespace Talnovel
                 try
                 {
                     sr = new StreamReader(assets.Open("c.xml"));
-                    StreamWriter sw = new StreamWriter(Path.Combine(fileDir, "palette.xml"));
-
                     content = sr.ReadToEnd();
+                    using StreamWriter sw = new StreamWriter(Path.Combine(fileDir, "palette.xml"));
+
                     sw.Write(content);
 
                     sr.Close();
                     sr = null;
                     sw.Flush();
                     sw.Close();
-                    sw = null;
                 }
-                catch { }
+                catch { if (sr != null) sr.Close(); }
 
             }
             else
@@ -179,13 +178,13 @@ namespace Talnovel
                             // Stored values use "." as the decimal point. It is swapped for the
                             // current culture's separator before parsing, so files written on a
                             // comma-decimal locale still load.
-                            col.alphY = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator));
+                            col.alphY = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                             break;
                         case "alphB":
-                            col.alphB = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator));
+                            col.alphB = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                             break;
                         case "alphM":
-                            col.alphM = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator));
+                            col.alphM = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                             break;
                     }
                 }
@@ -224,13 +223,13 @@ namespace Talnovel
                                 col.name = snode.InnerText;
                                 break;
                             case "alphY":
-                                col.alphY = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator));
+                                col.alphY = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                                 break;
                             case "alphB":
-                                col.alphB = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator));
+                                col.alphB = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                                 break;
                             case "alphM":
-                                col.alphM = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator));
+                                col.alphM = Convert.ToDouble(snode.InnerText.Replace(".", CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator));
                                 break;
                         }
                     }
@@ -293,9 +292,9 @@ namespace Talnovel
         /// </summary>
         public async static Task<Bitmap> LoadBtm(string url)
         {
-            HttpClient httpClient = new HttpClient();
-            HttpResponseMessage response = await httpClient.GetAsync(url);
-            Stream inStream = await response.Content.ReadAsStreamAsync();
+            using HttpClient httpClient = new HttpClient();
+            using HttpResponseMessage response = await httpClient.GetAsync(url);
+            using Stream inStream = await response.Content.ReadAsStreamAsync();
 
             if (inStream == null)
                 return null;

@@ -214,6 +214,7 @@ namespace Android.App
 
 		protected virtual void OnCreate(Bundle savedInstanceState) { }
 		protected virtual void OnResume() { }
+		protected virtual void OnDestroy() { }
 		public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
 		internal void Create() { OnCreate(null); OnResume(); }
 
@@ -223,7 +224,7 @@ namespace Android.App
 		public View FindViewById(int id) => ActionBar.CustomView?.FindViewById(id) ?? Content?.FindViewById(id);
 		public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
 
-		public void Finish() => Android.Device.Stack.Remove(this);
+		public void Finish() { Android.Device.Stack.Remove(this); OnDestroy(); }
 	}
 
 	public class ActionBar : Java.Lang.Object
@@ -261,7 +262,7 @@ namespace Android.Support.V4.App
 			var stack = Android.Device.Stack;
 			int i = stack.FindLastIndex(a => a.GetType() == parent);
 			if (i >= 0)
-				stack.RemoveRange(i + 1, stack.Count - i - 1);
+				foreach (var above in stack.Skip(i + 1).ToList()) above.Finish();
 			else
 			{
 				sourceActivity.Finish();

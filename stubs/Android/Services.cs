@@ -51,6 +51,7 @@ namespace Android.Locations
 
 		public bool IsProviderEnabled(string provider) => !Android.Device.ProvidersOff.Contains(provider);
 		public void RequestSingleUpdate(string provider, ILocationListener listener, Looper looper) => Requests.Add((provider, listener));
+		public void RemoveUpdates(ILocationListener listener) => Requests.RemoveAll(r => r.listener == listener);
 
 		/// <summary>Gives the fix to every listener waiting for a single update.</summary>
 		internal void Deliver(double latitude, double longitude)

@@ -1,4 +1,7 @@
 using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Xml;
 using Xunit;
@@ -47,6 +50,27 @@ namespace Talnovel.Tests
 			Assert.DoesNotContain("marker", map);
 		}
 
+		[Fact]
+		public void AnUnreachableSiteLeavesTheBundledLogoAndAMapWithoutPinsUntilItAnswers()
+		{
+			typeof(MapShops).GetField("isLoaded", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+			MapShops.Shops.Clear();
+			var closed = new TcpListener(IPAddress.Loopback, 0);
+			closed.Start();
+			var site = HttpClient.DefaultProxy;
+			HttpClient.DefaultProxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)closed.LocalEndpoint).Port);
+			closed.Stop();
+			try
+			{
+				Assert.Contains("image 600x300", Run("launch", "screen"));
+				string map = Run("tap btn_map", "screen");
+				Assert.Contains("camera 55.7558,37.6173 zoom 10", map);
+				Assert.DoesNotContain("marker", map);
+			}
+			finally { HttpClient.DefaultProxy = site; }
+			Assert.Contains("marker m2", Run("back", "tap btn_map", "screen"));
+		}
+
 		[Theory]
 		[InlineData("on", "on", true)]
 		[InlineData("off", "on", true)]
@@ -58,18 +82,18 @@ namespace Talnovel.Tests
 		}
 
 		[Fact]
-		public void ParsingFindsNestedShopsAndKeepsWhatReads()
+		public void ParsingFindsNestedShopsAndLeavesOutOneWithABadCoordinate()
 		{
 			var doc = new XmlDocument();
-			doc.LoadXml("<site><app><shops><shop><name>A</name><cl>north</cl><cd>37.5</cd><url>u</url>"
-				+ "<tel>1\\n2</tel><des>d</des></shop></shops></app></site>");
+			doc.LoadXml("<site><app><shops><shop><name>A</name><cl>55.75</cl><cd>37.5</cd><url>u</url>"
+				+ "<tel>1\\n2</tel><des>d</des></shop><shop><name>B</name><cl>north</cl><cd>37.5</cd></shop></shops></app></site>");
 			var saved = MapShops.Shops.ToList();
 			MapShops.Shops.Clear();
 			try
 			{
 				typeof(MapShops).GetMethod("SearchNodes", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { doc });
 				var shop = Assert.Single(MapShops.Shops);
-				Assert.Equal(("A", 0.0, 37.5, "u", "1,2", "d"), (shop.name, shop.cl, shop.cd, shop.url, shop.tel, shop.des));
+				Assert.Equal(("A", 55.75, 37.5, "u", "1,2", "d"), (shop.name, shop.cl, shop.cd, shop.url, shop.tel, shop.des));
 			}
 			finally
 			{
