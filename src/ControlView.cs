@@ -95,8 +95,8 @@ namespace Talnovel
             // into 16 steps, for example buff 400 gives step 25.
             if (step == 0.0f)
             {
-                ptStart.X = Convert.ToSingle(canvas.Width / 2.0f);
-                ptStart.Y = Convert.ToSingle(canvas.Height);
+                ptStart.X = canvas.Width / 2.0f;
+                ptStart.Y = canvas.Height;
                 step = buff / 16.0f;
             }
 

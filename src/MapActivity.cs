@@ -91,16 +91,14 @@ namespace Talnovel
 					new LatLng(markerOpt1.Position.Latitude, markerOpt1.Position.Longitude), 10));
 
 			// Запускаем парсинг, который подгружает нужную карту
-			bool result;
 			try
 			{
-				result = await MapShops.XmlParse ();
+				await MapShops.XmlParse ();
 			}
 			catch (Exception)
 			{
 				// An unreachable site or a bad map file leaves the map without pins; XmlParse
 				// tries again at the next opening.
-				result = false;
 			}
 
 			// Добавляем магазинчики

@@ -35,7 +35,7 @@ namespace Talnovel
 				{
 					Bitmap tmp = await cMixer.LoadBtm (Resources.GetString(Resource.String.Logo));
 					if(tmp != null) cMixer.LogoImg = tmp;
-					bool load = await cMixer.LoadProducts (this);
+					await cMixer.LoadProducts (this);
 				}
 				catch (Exception) { }
 			}
