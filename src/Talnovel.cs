@@ -216,7 +216,7 @@ namespace Talnovel
 		MenuActivity activity;
 		ImageView imView;
 		public static int NOT_SELECTED = -1;
-		int selectedPos = -1;
+		int selectedPos = NOT_SELECTED;
 		public ProductAdapter (MenuActivity _activity)
 		{
 			activity = _activity;

@@ -244,20 +244,20 @@ namespace Talnovel
         /// </summary>
         public static void SaveUserColors()
         {
-            string orderXML = CreateOrderXml();
-            if (orderXML == string.Empty)
+            string colorsXml = CreateColorsXml();
+            if (colorsXml == string.Empty)
             {
-                orderXML = "<colors></colors>";
+                colorsXml = "<colors></colors>";
             }
 
-            using (StreamWriter sr = new StreamWriter(Path.Combine(fileDir, "colors.xml")))
+            using (StreamWriter sw = new StreamWriter(Path.Combine(fileDir, "colors.xml")))
             {
-                sr.Write(orderXML);
-                sr.Flush();
-                sr.Close();
+                sw.Write(colorsXml);
+                sw.Flush();
+                sw.Close();
             }
         }
-        public static string CreateOrderXml()
+        public static string CreateColorsXml()
         {
             if (usrColors.Count == 0)
             {

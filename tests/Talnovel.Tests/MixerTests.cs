@@ -134,7 +134,7 @@ namespace Talnovel.Tests
 		{
 			cMixer.usrColors = new System.Collections.Generic.List<NamedColor> { new NamedColor("A<B & C", 1, 2, 3) };
 			var doc = new XmlDocument();
-			doc.LoadXml(cMixer.CreateOrderXml());
+			doc.LoadXml(cMixer.CreateColorsXml());
 			Assert.Equal("A<B & C", doc.SelectSingleNode("/colors/color/name").InnerText);
 		}
 	}
